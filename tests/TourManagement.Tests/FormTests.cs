@@ -52,10 +52,11 @@ namespace TourManagement.Tests
 				form.Show();
 				ComboBox gift = Find<ComboBox>(form, "cmbQuaTang");
 				Assert.Equal(new object[] { "Ba lô", "Túi xách" }, gift.Items.Cast<object>());
-				Find<TextBox>(form, "txtTenTour").Text = "Hạ Long";
+				TextBox tour = Find<TextBox>(form, "txtTenTour");
+				tour.Text = "Hạ Long";
 				gift.SelectedItem = "Túi xách";
 				Find<Button>(form, "button1").PerformClick();
-				Assert.Equal("Hạ Long", Find<TextBox>(form, "txtTenTour").Text);
+				Assert.Equal("Hạ Long", tour.Text);
 				Assert.Equal("Túi xách", gift.SelectedItem);
 			}
 		}
