@@ -283,6 +283,9 @@ namespace TourManagement
 			// cmbMenhGiaT2
 			// 
 			this.cmbMenhGiaT2.FormattingEnabled = true;
+			this.cmbMenhGiaT2.Items.AddRange(new object[] {
+            "USD",
+            "VND"});
 			this.cmbMenhGiaT2.Location = new System.Drawing.Point(470, 88);
 			this.cmbMenhGiaT2.Name = "cmbMenhGiaT2";
 			this.cmbMenhGiaT2.Size = new System.Drawing.Size(56, 21);

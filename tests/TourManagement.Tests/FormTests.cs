@@ -62,12 +62,13 @@ namespace TourManagement.Tests
 		}
 
 		[Fact]
-		public void TourAgencyTakesOneGender()
+		public void TourAgencyTakesOneGenderAndInstalmentCurrencies()
 		{
 			using (frmTourAgency form = new frmTourAgency())
 			{
 				form.Show();
 				AssertGenderAndCurrency(form, "cmbMenhGiaT1");
+				Assert.Equal(new object[] { "USD", "VND" }, Find<ComboBox>(form, "cmbMenhGiaT2").Items.Cast<object>());
 			}
 		}
 	}
