@@ -15,9 +15,9 @@ namespace TourManagement.Tests
 		}
 
 		/// <summary>
-		/// Checks Nam, then Nữ: only Nữ stays checked, and the currency box offers USD and VND.
+		/// Checks Nam, then Nữ: only Nữ stays checked, and each currency box offers USD and VND.
 		/// </summary>
-		static void AssertGenderAndCurrency(Form form, string currencyBox)
+		static void AssertGenderAndCurrency(Form form, params string[] currencyBoxes)
 		{
 			RadioButton nam = Find<RadioButton>(form, "radioButton1");
 			RadioButton nu = Find<RadioButton>(form, "radioButton2");
@@ -25,7 +25,8 @@ namespace TourManagement.Tests
 			nu.Checked = true;
 			Assert.False(nam.Checked);
 			Assert.True(nu.Checked);
-			Assert.Equal(new object[] { "USD", "VND" }, Find<ComboBox>(form, currencyBox).Items.Cast<object>());
+			foreach (string currencyBox in currencyBoxes)
+				Assert.Equal(new object[] { "USD", "VND" }, Find<ComboBox>(form, currencyBox).Items.Cast<object>());
 		}
 
 		[Fact]
@@ -67,8 +68,7 @@ namespace TourManagement.Tests
 			using (frmTourAgency form = new frmTourAgency())
 			{
 				form.Show();
-				AssertGenderAndCurrency(form, "cmbMenhGiaT1");
-				Assert.Equal(new object[] { "USD", "VND" }, Find<ComboBox>(form, "cmbMenhGiaT2").Items.Cast<object>());
+				AssertGenderAndCurrency(form, "cmbMenhGiaT1", "cmbMenhGiaT2");
 			}
 		}
 	}
